@@ -126,6 +126,11 @@ namespace L4_VS2008_EN
             cbLiftSector4.Enabled = true;
             cbLiftSector5.Enabled = true;
             cbLiftSector6.Enabled = true;
+            cbParkSector.Enabled = true;
+            cbWriteReadSector.Enabled = true;
+            btnWriteData.Enabled = true;
+            btnReadData.Enabled = true;
+            btnChangeKey.Enabled = true;
         }
 
         private void cbShowSectorMain_SelectedIndexChanged(object sender, EventArgs e)
