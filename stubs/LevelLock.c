@@ -67,6 +67,18 @@ static short readCard(char id[8], struct card *c)
     return 0;
 }
 
+/* Reads the card and checks the key of one of its sectors: 0, 16 for another key, or readCard's code. */
+static short openSector(char id[8], struct card *c, short sector, const unsigned char *key)
+{
+    short nRet = readCard(id, c);
+
+    if (nRet != 0)
+        return nRet;
+    if (sector < 0 || sector >= SECTORS)
+        return 15;
+    return memcmp(c->sector[sector].key, key, 6) == 0 ? 0 : 16;
+}
+
 static short writeCard(const char id[8], const struct card *c)
 {
     const char *path = getenv("ENCODER_CARD");
@@ -367,14 +379,10 @@ short LV4_WriteData(unsigned char *WriteData, unsigned char *WriteKey, short Sec
 {
     char id[8];
     struct card c;
-    short nRet = readCard(id, &c);
+    short nRet = openSector(id, &c, SectorToWrite, WriteKey);
 
     if (nRet != 0)
         return nRet;
-    if (SectorToWrite < 0 || SectorToWrite >= SECTORS)
-        return 15;
-    if (memcmp(c.sector[SectorToWrite].key, WriteKey, 6) != 0)
-        return 16;
     memcpy(c.sector[SectorToWrite].data, WriteData, 48);
     return writeCard(id, &c);
 }
@@ -383,30 +391,21 @@ short LV4_ReadData(unsigned char *ReadData, unsigned char *ReadKey, short Sector
 {
     char id[8];
     struct card c;
-    short nRet = readCard(id, &c);
+    short nRet = openSector(id, &c, SectorToRead, ReadKey);
 
-    if (nRet != 0)
-        return nRet;
-    if (SectorToRead < 0 || SectorToRead >= SECTORS)
-        return 15;
-    if (memcmp(c.sector[SectorToRead].key, ReadKey, 6) != 0)
-        return 16;
-    memcpy(ReadData, c.sector[SectorToRead].data, 48);
-    return 0;
+    if (nRet == 0)
+        memcpy(ReadData, c.sector[SectorToRead].data, 48);
+    return nRet;
 }
 
 short LV4_WriteKey(unsigned char *OldKey, unsigned char *NewKey, short SectorToWrite)
 {
     char id[8];
     struct card c;
-    short nRet = readCard(id, &c);
+    short nRet = openSector(id, &c, SectorToWrite, OldKey);
 
     if (nRet != 0)
         return nRet;
-    if (SectorToWrite < 0 || SectorToWrite >= SECTORS)
-        return 15;
-    if (memcmp(c.sector[SectorToWrite].key, OldKey, 6) != 0)
-        return 16;
     memcpy(c.sector[SectorToWrite].key, NewKey, 6);
     return writeCard(id, &c);
 }
