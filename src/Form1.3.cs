@@ -161,7 +161,7 @@ namespace L4_VS2008_EN
         private void cbExtendSector1_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Turning off the first extend sector clears the whole chain below it. Turning it on
-            // re-enables each level only if the level above is still non-zero.
+            // re-enables each level only if the sectors it needs are still non-zero.
             if (Convert.ToInt16(cbExtendSector1.SelectedItem) == 0)
             {
                 cbExtendSector2.Enabled = false;
@@ -176,7 +176,7 @@ namespace L4_VS2008_EN
                 cbExtendSector2.Enabled = true;
                 if (Convert.ToInt16(cbShowSectorMain.SelectedItem) != 0)
                     cbShowSector1.Enabled = true;
-                if (Convert.ToInt16(cbShowSector1.SelectedItem) != 0)
+                if ((Convert.ToInt16(cbShowSector1.SelectedItem) != 0) && (Convert.ToInt16(cbExtendSector2.SelectedItem) != 0))
                     cbShowSector2.Enabled = true;
             }
         }

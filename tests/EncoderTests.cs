@@ -85,7 +85,14 @@ namespace L4_VS2008_EN.Tests
         {
             using (Desk desk = new Desk())
             {
-                Assert.Equal("Registration Code Error", desk.Register("0123456789ABCDE"));
+                Assert.Equal("Registration Code Error", desk.Register("0123456789ABCDE", d =>
+                {
+                    d.Select("cbShowSectorMain", 3);
+                    d.Select("cbExtendSector1", 13);
+                    d.Select("cbShowSector1", 4);
+                    d.Select("cbExtendSector1", 14);
+                    Assert.False(d.Get<ComboBox>("cbShowSector2").Enabled);
+                }));
                 Assert.Equal("Show Sector Main and Public Door Sector must be different", desk.Register(chooseSectors: d =>
                 {
                     d.Select("cbShowSectorMain", 3);
